@@ -74,7 +74,7 @@ namespace StackMod
             if (int.TryParse(Config.maxClothStack.Value, out int maxClothStack))
             {
                 maxClothStack = Mathf.Clamp(maxClothStack, 1, 999999999);
-                ItemDatabaseManager.ItemById(502).MaxAmount = maxClothStack; // Cloth
+                ItemDatabaseManager.ItemById(415).MaxAmount = maxClothStack; // Cloth
 
             }
             if (int.TryParse(Config.maxWireStack.Value, out int maxWireStack))
