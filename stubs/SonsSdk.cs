@@ -26,7 +26,6 @@ namespace SonsSdk
 
 namespace SonsSdk.Attributes
 {
-    [AttributeUsage(AttributeTargets.Property)]
     public class SettingsUiHeaderAttribute : Attribute
     {
         public string Text { get; }
