@@ -491,7 +491,7 @@ namespace StackMod
             if (int.TryParse(Config.maxSeedStack.Value, out int maxSeedStack))
             {
                 maxSeedStack = Mathf.Clamp(maxSeedStack, 1, 999);
-                var maxSeedStacks = new int[] { 596, 454, 598, 599, 605, 600, 601, 602, 603, 604, 605, 606, 597 }; // Seeds
+                var maxSeedStacks = new int[] { 596, 598, 599, 605, 600, 601, 602, 603, 604, 605, 606, 597 }; // Seeds
                 foreach (var itemId in maxSeedStacks) { ItemDatabaseManager.ItemById(itemId).MaxAmount = maxSeedStack; }
             }
             // Solafite is capped at 999999 rather than the usual 999999999, so "2000000" stores

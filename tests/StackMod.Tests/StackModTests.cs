@@ -95,6 +95,7 @@ namespace StackMod.Tests
         [Fact]
         public void SeedsSolafiteAndCashHaveTheirOwnRanges()
         {
+            Config.maxPlantStack.Value = "40";
             Config.maxSeedStack.Value = "5000";
             Config.maxSolafiteStack.Value = "2000000";
             Config.maxCashStack.Value = "0";
@@ -102,6 +103,7 @@ namespace StackMod.Tests
             StackMod.ApplySettings();
 
             Assert.Equal(999, MaxAmount(596));
+            Assert.Equal(40, MaxAmount(454));
             Assert.Equal(999999, MaxAmount(664));
             Assert.Equal(0, MaxAmount(496));
         }
