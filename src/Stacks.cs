@@ -334,8 +334,8 @@ namespace StackMod
             if (int.TryParse(Config.maxAmmoStack.Value, out int maxAmmoItemStack))
             {
                 maxAmmoItemStack = Mathf.Clamp(maxAmmoItemStack, 1, 999999999);
-                var ammoItemStack = new int[] { 646, 648, 644, 650, 647, 651, 642, 643, 652 }; // Ammo
-                foreach (var itemId in ammoItemStack) { ItemDatabaseManager.ItemById(itemId).MaxAmount = maxAmmoItemStack; }
+                var ammoItemIds = new int[] { 646, 648, 644, 650, 647, 651, 642, 643, 652 }; // Ammo
+                foreach (var itemId in ammoItemIds) { ItemDatabaseManager.ItemById(itemId).MaxAmount = maxAmmoItemStack; }
             }
             if (int.TryParse(Config.maxMolotovStack.Value, out int maxMolotovStack))
             {
@@ -439,8 +439,8 @@ namespace StackMod
             if (int.TryParse(Config.maxAmmoStack.Value, out int maxAmmoStack))
             {
                 maxAmmoStack = Mathf.Clamp(maxAmmoStack, 1, 999999999);
-                var weaponsAmmoStack = new int[] { 362, 363, 364, 369, 387 }; // Weapons
-                foreach (var itemId in weaponsAmmoStack) { ItemDatabaseManager.ItemById(itemId).MaxAmount = maxAmmoStack; }
+                var weaponsAmmoIds = new int[] { 362, 363, 364, 369, 387 }; // Weapons
+                foreach (var itemId in weaponsAmmoIds) { ItemDatabaseManager.ItemById(itemId).MaxAmount = maxAmmoStack; }
             }
             if (int.TryParse(Config.maxZiplineStack.Value, out int maxZiplineStack))
             {
@@ -483,16 +483,16 @@ namespace StackMod
             if (int.TryParse(Config.maxPlantStack.Value, out int maxPlantStack))
             {
                 maxPlantStack = Mathf.Clamp(maxPlantStack, 1, 999999999);
-                var maxPlantStacks = new int[] { 451, 454, 595, 445, 465, 449, 453, 400, 594, 450, 399, 398, 447, 397, 448, 446, 452 }; // Plants
-                foreach (var itemId in maxPlantStacks) { ItemDatabaseManager.ItemById(itemId).MaxAmount = maxPlantStack; }
+                var plantIds = new int[] { 451, 454, 595, 445, 465, 449, 453, 400, 594, 450, 399, 398, 447, 397, 448, 446, 452 }; // Plants
+                foreach (var itemId in plantIds) { ItemDatabaseManager.ItemById(itemId).MaxAmount = maxPlantStack; }
             }
             // Seeds have a much lower ceiling than other items: "5000" becomes 999, while any
             // value of 0 or below becomes 1.
             if (int.TryParse(Config.maxSeedStack.Value, out int maxSeedStack))
             {
                 maxSeedStack = Mathf.Clamp(maxSeedStack, 1, 999);
-                var maxSeedStacks = new int[] { 596, 598, 599, 605, 600, 601, 602, 603, 604, 605, 606, 597 }; // Seeds
-                foreach (var itemId in maxSeedStacks) { ItemDatabaseManager.ItemById(itemId).MaxAmount = maxSeedStack; }
+                var seedIds = new int[] { 596, 598, 599, 605, 600, 601, 602, 603, 604, 605, 606, 597 }; // Seeds
+                foreach (var itemId in seedIds) { ItemDatabaseManager.ItemById(itemId).MaxAmount = maxSeedStack; }
             }
             // Solafite is capped at 999999 rather than the usual 999999999, so "2000000" stores
             // 999999.
