@@ -51,14 +51,14 @@ namespace StackMod
                 }
             }
         }
-            /// <summary>
-            /// Each setting is handled on its own: a value that fails int.TryParse (null, empty,
-            /// non-numeric, or too large for an int such as "99999999999") skips only that item,
-            /// which keeps whatever MaxAmount it already had. Nothing here catches exceptions, so
-            /// one that is thrown partway through stops every assignment after it and leaves the
-            /// earlier ones in place.
-            /// </summary>
-            public static void ApplyConfigStacks()
+        /// <summary>
+        /// Each setting is handled on its own: a value that fails int.TryParse (null, empty,
+        /// non-numeric, or too large for an int such as "99999999999") skips only that item,
+        /// which keeps whatever MaxAmount it already had. Nothing here catches exceptions, so
+        /// one that is thrown partway through stops every assignment after it and leaves the
+        /// earlier ones in place.
+        /// </summary>
+        public static void ApplyConfigStacks()
         {
             // Every block below follows the same pattern: parse, clamp to the range for that item,
             // then assign. A new item should copy this order so that an unparsed or out-of-range
